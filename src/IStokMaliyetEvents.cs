@@ -19,9 +19,8 @@ namespace NetOpenX {
     
     /// <summary>
     /// Handler shape for OnInfo. It carries no arguments, so a handler learns only that the event
-    /// fired. It is hidden and not COM-visible, so only .NET sees it.
+    /// fired. It is not COM-visible, so only .NET sees it.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IStokMaliyetEvents_OnInfoEventHandler();
 }

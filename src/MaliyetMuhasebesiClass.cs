@@ -59,5 +59,6 @@ namespace NetOpenX
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[global::System.Runtime.InteropServices.DispIdAttribute(410)]
 		public virtual extern void Calistir();
+		public virtual extern event global::NetOpenX.IMaliyetMuhasebesiEvents_OnInfoEventHandler OnInfo;
 	}
 }

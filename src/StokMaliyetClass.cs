@@ -64,5 +64,7 @@ namespace NetOpenX
                 [DispId(416)]
                 [MethodImpl(MethodImplOptions.InternalCall)]
                 public virtual extern void Calistir();
+
+                public virtual extern event IStokMaliyetEvents_OnInfoEventHandler OnInfo;
         }
 }
