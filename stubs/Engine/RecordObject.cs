@@ -1,0 +1,161 @@
+// A plain stand-in for the engine's COM server, so that the library runs on this machine.
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+
+namespace NetOpenX.Engine
+{
+    /// <summary>
+    /// The IMerkez and IData members that every record object shares. The records of one kind are
+    /// the company's, kept in memory by key; each object has its own position on them.
+    /// </summary>
+    [ComVisible(true)]
+    public class RecordObject : MerkezObject, IData2
+    {
+        protected readonly Company Company;
+        protected readonly string Kind;
+        private int current = -1;
+        private List<string> copy;
+        private int copyCurrent;
+        private bool ipsBlock;
+
+        public RecordObject(Company company, string kind)
+        {
+            Company = company;
+            Kind = kind;
+        }
+
+        protected List<string> Records => Company.Table(Kind);
+
+        /// <summary>The key of the record this object stands on; none: COMException.</summary>
+        protected string CurrentKey
+        {
+            get
+            {
+                if (current < 0 || current >= Records.Count)
+                    throw Company.Fail(Kind + ": no current record.");
+                return Records[current];
+            }
+        }
+
+        /// <summary>What the journal calls this object.</summary>
+        protected virtual string Label => Kind;
+
+        protected virtual string NewKey()
+        {
+            return Company.NextKey(Kind);
+        }
+
+        protected void Write(string line)
+        {
+            Company.Write(Label + ": " + line);
+        }
+
+        /// <summary>Stands on the record with this key; says whether there is one.</summary>
+        protected bool StandOn(string key)
+        {
+            current = Records.IndexOf(key);
+            return current >= 0;
+        }
+
+        public virtual void kayitYeni()
+        {
+            Records.Add(NewKey());
+            current = Records.Count - 1;
+        }
+
+        public virtual void kayitDuzelt()
+        {
+            Write("kayitDuzelt " + CurrentKey);
+        }
+
+        public virtual void kayitSil()
+        {
+            string key = CurrentKey;
+            Records.RemoveAt(current);
+            current = System.Math.Min(current, Records.Count - 1);
+            Write("kayitSil " + key);
+        }
+
+        public bool kayitOku(TOkumaTipi OkumaTipi, string Kisit = "")
+        {
+            int count = Records.Count;
+            switch (OkumaTipi)
+            {
+                case TOkumaTipi.otIlk:
+                    current = count > 0 ? 0 : -1;
+                    return current >= 0;
+                case TOkumaTipi.otSon:
+                    current = count - 1;
+                    return current >= 0;
+                case TOkumaTipi.otSonraki:
+                    if (current + 1 >= count)
+                        return false;
+                    current++;
+                    return true;
+                case TOkumaTipi.otOnceki:
+                    if (current <= 0)
+                        return false;
+                    current--;
+                    return true;
+                default:
+                    return string.IsNullOrEmpty(Kisit) ? kayitOku(TOkumaTipi.otIlk) : StandOn(Kisit);
+            }
+        }
+
+        public void DorlevelTransaction(TTransactionTipi TransactionTipi)
+        {
+            if (TransactionTipi == TTransactionTipi.ttBaslat)
+            {
+                copy = new List<string>(Records);
+                copyCurrent = current;
+                return;
+            }
+            if (copy == null)
+                throw Company.Fail(Kind + ": no transaction was started.");
+            if (TransactionTipi == TTransactionTipi.ttGeriAl)
+            {
+                Records.Clear();
+                Records.AddRange(copy);
+                current = copyCurrent;
+            }
+            copy = null;
+        }
+
+        public void DorlevelLog(string Aciklama)
+        {
+            Write(Aciklama);
+        }
+
+        public int getirAktifNDS(TNDSTip NDSTip)
+        {
+            return Company.Decimals(NDSTip);
+        }
+
+        public void BeginIPSBlockData()
+        {
+            ipsBlock = true;
+        }
+
+        public void EndIPSBlockData()
+        {
+            if (!ipsBlock)
+                throw Company.Fail(Kind + ": EndIPSBlockData without BeginIPSBlockData.");
+            ipsBlock = false;
+        }
+
+        public void SahalariTemizle()
+        {
+            Write("SahalariTemizle");
+        }
+    }
+
+    /// <summary>An object that only raises errors: IMerkez, and the base of every record object.</summary>
+    [ComVisible(true)]
+    public class MerkezObject : IMerkez
+    {
+        public void HataVer(int Kod, string Hata, string Detay)
+        {
+            throw Company.Error(Kod, Hata, Detay);
+        }
+    }
+}
