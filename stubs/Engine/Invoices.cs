@@ -22,7 +22,7 @@ namespace NetOpenX.Engine
         private readonly FatParametreObject parametreler = new FatParametreObject();
         private List<FatKalemObject> kalemler = new List<FatKalemObject>();
 
-        public FaturaObject(Company company, TFaturaTip tip) : base(company, "Fatura " + tip)
+        public FaturaObject(Company company, TFaturaTip tip) : base(company, Invoice.KindOf(tip))
         {
             this.tip = tip;
         }
@@ -36,11 +36,12 @@ namespace NetOpenX.Engine
             return kalemler[KalemSiraNo - 1];
         }
 
+        /// <summary>The number this document has now.</summary>
+        internal string Numara => ust.Numara;
+
         private void Save(string numara, Invoice invoice)
         {
-            if (!Records.Contains(numara))
-                Records.Add(numara);
-            Company.Documents[Kind + "/" + numara] = new Invoice(tip, numara, invoice.CariKod, invoice.Kalemler);
+            new Invoice(tip, numara, invoice.CariKod, invoice.Kalemler).SaveTo(Company);
         }
 
         public override void kayitYeni()
@@ -288,14 +289,37 @@ namespace NetOpenX.Engine
         public string CariKod { get; }
         public List<FatKalemObject> Kalemler { get; }
 
-        /// <summary>The saved document of this number (and account, when one is given).</summary>
-        public static Invoice Read(Company company, string kind, string numara, string cariKod)
+        /// <summary>The kind under which the company keeps documents of a TFaturaTip.</summary>
+        public static string KindOf(TFaturaTip tip)
+        {
+            return "Fatura " + tip;
+        }
+
+        /// <summary>Saves the document in the company under its number.</summary>
+        public void SaveTo(Company company)
+        {
+            List<string> records = company.Table(KindOf(Tip));
+            if (!records.Contains(Numara))
+                records.Add(Numara);
+            company.Documents[KindOf(Tip) + "/" + Numara] = this;
+        }
+
+        /// <summary>The saved document of this number (and account, when one is given); none: null.</summary>
+        public static Invoice Find(Company company, string kind, string numara, string cariKod)
         {
             object saved;
             if (numara == null || !company.Documents.TryGetValue(kind + "/" + numara, out saved)
                 || (!string.IsNullOrEmpty(cariKod) && cariKod != ((Invoice)saved).CariKod))
-                throw Company.Fail(kind + ": no document " + numara + " " + cariKod + ".");
+                return null;
             return (Invoice)saved;
+        }
+
+        public static Invoice Read(Company company, string kind, string numara, string cariKod)
+        {
+            Invoice saved = Find(company, kind, numara, cariKod);
+            if (saved == null)
+                throw Company.Fail(kind + ": no document " + numara + " " + cariKod + ".");
+            return saved;
         }
 
         /// <summary>The document as text: its kind, number and account, then a line a row.</summary>

@@ -1,146 +1,159 @@
 // A plain stand-in for the engine's COM server, so that the library runs on this machine.
 namespace NetOpenX.Engine
 {
+    /// <summary>The kernel's factories for jobs 7 to 26: each object is made for an open company.</summary>
     public partial class KernelObject
     {
+        public TopluFatura yeniTopluFatura(Sirket Sirket, TFaturaTip IrsaliyeTip)
+        {
+            return new TopluFaturaObject(Company.Open(Sirket), IrsaliyeTip);
+        }
+
         public Kasa yeniKasa(Sirket Sirket)
         {
-            throw Company.Fail("yeniKasa: not in this stand-in yet.");
-        }
-
-        public Kur yeniKur(Sirket Sirket)
-        {
-            throw Company.Fail("yeniKur: not in this stand-in yet.");
-        }
-
-        public Doviz yeniDoviz(Sirket Sirket)
-        {
-            throw Company.Fail("yeniDoviz: not in this stand-in yet.");
-        }
-
-        public CekSenetAna yeniCekSenAna(Sirket Sirket, TCekSenType Tip)
-        {
-            throw Company.Fail("yeniCekSenAna: not in this stand-in yet.");
-        }
-
-        public IReceteAna yeniReceteAna(Sirket Sirket)
-        {
-            throw Company.Fail("yeniReceteAna: not in this stand-in yet.");
-        }
-
-        public object yeniMaliyet(Sirket Sirket, TMaliyetTipi MaliyetTipi)
-        {
-            throw Company.Fail("yeniMaliyet: not in this stand-in yet.");
+            return new KasaObject(Company.Open(Sirket));
         }
 
         public Dekont yeniDekont(Sirket Sirket)
         {
-            throw Company.Fail("yeniDekont: not in this stand-in yet.");
+            return new DekontObject(Company.Open(Sirket));
         }
 
         public DekCekSen yeniCSDekont(Sirket Sirket, TDekCSTip Tip)
         {
-            throw Company.Fail("yeniCSDekont: not in this stand-in yet.");
+            return new DekCekSenObject(Company.Open(Sirket), Tip);
         }
 
-        public Proje yeniProje(Sirket Sirket)
+        public CekSenetAna yeniCekSenAna(Sirket Sirket, TCekSenType Tip)
         {
-            throw Company.Fail("yeniProje: not in this stand-in yet.");
+            return new CekSenetAnaObject(Company.Open(Sirket), Tip);
         }
 
-        public NetRS yeniNetRS(Sirket Sirket)
+        public Kur yeniKur(Sirket Sirket)
         {
-            throw Company.Fail("yeniNetRS: not in this stand-in yet.");
+            return new KurObject(Company.Open(Sirket));
         }
 
-        public NetGuvenlik yeniNetGuvenlik()
+        public Doviz yeniDoviz(Sirket Sirket)
         {
-            throw Company.Fail("yeniNetGuvenlik: not in this stand-in yet.");
-        }
-
-        public Basim yeniBasim(Sirket Sirket)
-        {
-            throw Company.Fail("yeniBasim: not in this stand-in yet.");
-        }
-
-        public MaliGrup yeniMaliGrup(Sirket Sirket)
-        {
-            throw Company.Fail("yeniMaliGrup: not in this stand-in yet.");
+            return new DovizObject(Company.Open(Sirket));
         }
 
         public Uretim yeniUretim(Sirket Sirket)
         {
-            throw Company.Fail("yeniUretim: not in this stand-in yet.");
+            return new UretimObject(Company.Open(Sirket));
         }
 
-        public Mustahsil yeniMustahsil(Sirket Sirket, string CariKod)
+        public IReceteAna yeniReceteAna(Sirket Sirket)
         {
-            throw Company.Fail("yeniMustahsil: not in this stand-in yet.");
-        }
-
-        public SirketParametreler yeniParametre(Sirket Sirket)
-        {
-            throw Company.Fail("yeniParametre: not in this stand-in yet.");
-        }
-
-        public TRHarita yeniTRHarita(Sirket Sirket)
-        {
-            throw Company.Fail("yeniTRHarita: not in this stand-in yet.");
+            return new ReceteAnaObject(Company.Open(Sirket));
         }
 
         public Mrp yeniMrp(Sirket Sirket)
         {
-            throw Company.Fail("yeniMrp: not in this stand-in yet.");
-        }
-
-        public WFTObject yeniIsAkis(Sirket Sirket)
-        {
-            throw Company.Fail("yeniIsAkis: not in this stand-in yet.");
-        }
-
-        public NetResim yeniResim(Sirket Sirket)
-        {
-            throw Company.Fail("yeniResim: not in this stand-in yet.");
+            return new MrpObject(Company.Open(Sirket));
         }
 
         public MuPlan YeniMuPlan(Sirket Sirket)
         {
-            throw Company.Fail("YeniMuPlan: not in this stand-in yet.");
+            return new MuPlanObject(Company.Open(Sirket));
+        }
+
+        /// <summary>The object that fits the kind; mtStokDovEnfCevir has no interface here.</summary>
+        public object yeniMaliyet(Sirket Sirket, TMaliyetTipi MaliyetTipi)
+        {
+            Company company = Company.Open(Sirket);
+            switch (MaliyetTipi)
+            {
+                case TMaliyetTipi.mtStokMaliyet: return new StokMaliyetObject(company);
+                case TMaliyetTipi.mtMaliyetMuhasebesi: return new MaliyetMuhasebesiObject(company);
+                case TMaliyetTipi.mtAmbFisMuhasebelestir: return new AmbarFisMuhObject(company);
+                case TMaliyetTipi.mtDepTransMuhasebelestir: return new DepTransMuhObject(company);
+                case TMaliyetTipi.mtDagitimFisiOlusturma: return new DagFisOlusObject(company);
+                default: throw Company.Fail("No cost run of kind " + MaliyetTipi + ".");
+            }
+        }
+
+        public Basim yeniBasim(Sirket Sirket)
+        {
+            return new BasimObject(Company.Open(Sirket));
+        }
+
+        public NetRS yeniNetRS(Sirket Sirket)
+        {
+            return new NetRSObject(Company.Open(Sirket));
+        }
+
+        public NetGuvenlik yeniNetGuvenlik()
+        {
+            return new NetGuvenlikObject();
         }
 
         public CrmSkySabit yeniCRMSikayet(Sirket Sirket, bool IsForWEB)
         {
-            throw Company.Fail("yeniCRMSikayet: not in this stand-in yet.");
-        }
-
-        public BscTabloRapor yeniBscTablo(Sirket Sirket, string ModelKodu, bool IsForWin)
-        {
-            throw Company.Fail("yeniBscTablo: not in this stand-in yet.");
-        }
-
-        public BscGrafikRapor yeniBscGrafik(Sirket Sirket, string ModelKodu, bool IsForWin)
-        {
-            throw Company.Fail("yeniBscGrafik: not in this stand-in yet.");
+            return new CrmSkySabitObject(Company.Open(Sirket));
         }
 
         public CrmAnketCevapSabit yeniCRMAnketCevap(Sirket Sirket, bool IsForWin)
         {
-            throw Company.Fail("yeniCRMAnketCevap: not in this stand-in yet.");
+            return new CrmAnketCevapSabitObject(Company.Open(Sirket));
         }
 
-        public TopluFatura yeniTopluFatura(Sirket Sirket, TFaturaTip IrsaliyeTip)
+        public BscTabloRapor yeniBscTablo(Sirket Sirket, string ModelKodu, bool IsForWin)
         {
-            throw Company.Fail("yeniTopluFatura: not in this stand-in yet.");
+            return new BscTabloRaporObject(Company.Open(Sirket), ModelKodu);
+        }
+
+        public BscGrafikRapor yeniBscGrafik(Sirket Sirket, string ModelKodu, bool IsForWin)
+        {
+            return new BscGrafikRaporObject(Company.Open(Sirket), ModelKodu);
+        }
+
+        public TRHarita yeniTRHarita(Sirket Sirket)
+        {
+            return new TRHaritaObject(Company.Open(Sirket));
+        }
+
+        public NetResim yeniResim(Sirket Sirket)
+        {
+            Company.Open(Sirket);
+            return new NetResimObject();
+        }
+
+        public WFTObject yeniIsAkis(Sirket Sirket)
+        {
+            return new IsAkisObject(Company.Open(Sirket));
         }
 
         public DagitimZiyaretBilgi yeniDagZiyaretBilgi(Sirket Sirket)
         {
-            throw Company.Fail("yeniDagZiyaretBilgi: not in this stand-in yet.");
+            return new DagitimZiyaretBilgiObject(Company.Open(Sirket));
         }
 
         public PosAna yeniPos(Sirket Sirket, TPosTipi PosTipi)
         {
-            throw Company.Fail("yeniPos: not in this stand-in yet.");
+            return new PosAnaObject(Company.Open(Sirket), PosTipi);
+        }
+
+        public Mustahsil yeniMustahsil(Sirket Sirket, string CariKod)
+        {
+            return new MustahsilObject(Company.Open(Sirket), CariKod);
+        }
+
+        public SirketParametreler yeniParametre(Sirket Sirket)
+        {
+            Company.Open(Sirket);
+            return new SirketParametrelerObject();
+        }
+
+        public Proje yeniProje(Sirket Sirket)
+        {
+            return new ProjeObject(Company.Open(Sirket));
+        }
+
+        public MaliGrup yeniMaliGrup(Sirket Sirket)
+        {
+            return new MaliGrupObject(Company.Open(Sirket));
         }
     }
 }

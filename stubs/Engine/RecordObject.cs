@@ -9,19 +9,15 @@ namespace NetOpenX.Engine
     /// the company's, kept in memory by key; each object has its own position on them.
     /// </summary>
     [ComVisible(true)]
-    public class RecordObject : MerkezObject, IData2
+    public class RecordObject : CompanyObject, IData2
     {
-        protected readonly Company Company;
-        protected readonly string Kind;
         private int current = -1;
         private List<string> copy;
         private int copyCurrent;
         private bool ipsBlock;
 
-        public RecordObject(Company company, string kind)
+        public RecordObject(Company company, string kind) : base(company, kind)
         {
-            Company = company;
-            Kind = kind;
         }
 
         protected List<string> Records => Company.Table(Kind);
@@ -31,23 +27,21 @@ namespace NetOpenX.Engine
         {
             get
             {
-                if (current < 0 || current >= Records.Count)
+                if (!HasCurrent)
                     throw Company.Fail(Kind + ": no current record.");
                 return Records[current];
             }
         }
 
-        /// <summary>What the journal calls this object.</summary>
-        protected virtual string Label => Kind;
+        protected bool HasCurrent => current >= 0 && current < Records.Count;
 
-        protected virtual string NewKey()
+        /// <summary>Writes what was done to the current record; with none, says it could not.</summary>
+        protected bool DoneOnCurrent(string line)
         {
-            return Company.NextKey(Kind);
-        }
-
-        protected void Write(string line)
-        {
-            Company.Write(Label + ": " + line);
+            if (!HasCurrent)
+                return false;
+            Write(line + " " + CurrentKey);
+            return true;
         }
 
         /// <summary>Stands on the record with this key; says whether there is one.</summary>
@@ -59,7 +53,7 @@ namespace NetOpenX.Engine
 
         public virtual void kayitYeni()
         {
-            Records.Add(NewKey());
+            Records.Add(Company.NextKey(Kind));
             current = Records.Count - 1;
         }
 
@@ -146,6 +140,28 @@ namespace NetOpenX.Engine
         public void SahalariTemizle()
         {
             Write("SahalariTemizle");
+        }
+    }
+
+    /// <summary>An object of one company, which writes its void calls to the company's journal.</summary>
+    [ComVisible(true)]
+    public class CompanyObject : MerkezObject
+    {
+        protected readonly Company Company;
+        protected readonly string Kind;
+
+        public CompanyObject(Company company, string kind)
+        {
+            Company = company;
+            Kind = kind;
+        }
+
+        /// <summary>What the journal calls this object.</summary>
+        protected virtual string Label => Kind;
+
+        protected void Write(string line)
+        {
+            Company.Write(Label + ": " + line);
         }
     }
 

@@ -28,18 +28,15 @@ namespace NetOpenX.Engine
     }
 
     [ComVisible(true)]
-    public class VTGuvenlikObject : IVTGuvenlik
+    public class VTGuvenlikObject : CompanyObject, IVTGuvenlik
     {
-        private readonly Company company;
-
-        public VTGuvenlikObject(Company company)
+        public VTGuvenlikObject(Company company) : base(company, "VTGuvenlik")
         {
-            this.company = company;
         }
 
         public void SatirBaziGuvenlikEkle()
         {
-            company.Write("VTGuvenlik: SatirBaziGuvenlikEkle");
+            Write("SatirBaziGuvenlikEkle");
         }
     }
 }

@@ -47,5 +47,27 @@ namespace NetOpenX.Tests
             Assert.Throws<COMException>(() => fatura.kalemSil(2));
             Assert.Throws<COMException>(() => fatura.kalemSil(0));
         }
+
+        [Fact]
+        public void ABadChequeIndexIsRefused()
+        {
+            CekSenetAna ana = Kernel.yeniCekSenAna(Sirket, TCekSenType.csMSEN);
+            ana.EvrakYeni();
+            Assert.Throws<COMException>(() => ana.Evrak(1));
+        }
+
+        [Fact]
+        public void ACostRunWithNoInterfaceIsRefused()
+        {
+            Assert.Throws<COMException>(() => Kernel.yeniMaliyet(Sirket, TMaliyetTipi.mtStokDovEnfCevir));
+        }
+
+        [Fact]
+        public void ASurveyAnswerNeverGivenIsRefused()
+        {
+            CrmAnketCevapSabit anket = Kernel.yeniCRMAnketCevap(Sirket, false);
+            anket.AnketCevapEkle(0, "Evet");
+            Assert.Throws<COMException>(() => anket.AnketCevap(1));
+        }
     }
 }
