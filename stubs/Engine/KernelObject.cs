@@ -75,7 +75,7 @@ namespace NetOpenX.Engine
 
         public double sayiYuvarla(double Sayi, int Ondalik)
         {
-            return Math.Round(Sayi, Ondalik, MidpointRounding.AwayFromZero);
+            return (double)Math.Round((decimal)Sayi, Ondalik, MidpointRounding.AwayFromZero);
         }
 
         public string Sifrele(string Deger, TSifrelemeTipi SifrelemeTipi)

@@ -38,6 +38,7 @@ namespace NetOpenX.Tests
             Assert.Equal(3, Kernel.sayiYuvarla(2.5, 0));
             Assert.Equal(-3, Kernel.sayiYuvarla(-2.5, 0));
             Assert.Equal(1.3, Kernel.sayiYuvarla(1.25, 1));
+            Assert.Equal(1.01, Kernel.sayiYuvarla(1.005, 2));
 
             string sifreli = Kernel.Sifrele("gizli", TSifrelemeTipi.tsSifrele);
             Assert.NotEqual("gizli", sifreli);
