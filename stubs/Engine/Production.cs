@@ -56,7 +56,7 @@ namespace NetOpenX.Engine
         public string SonFisNumarasi(string Seri)
         {
             return Records.Where(fisNo => fisNo.StartsWith(Seri ?? "", StringComparison.Ordinal))
-                .OrderBy(fisNo => fisNo, StringComparer.Ordinal)
+                .OrderBy(fisNo => fisNo.Length).ThenBy(fisNo => fisNo, StringComparer.Ordinal)
                 .LastOrDefault() ?? "";
         }
 
@@ -92,7 +92,8 @@ namespace NetOpenX.Engine
 
         public void hazirlaReceteListe()
         {
-            liste = Records.Select(kod => (ReceteObject)Company.Documents[Kind + "/" + kod]).ToList();
+            liste = Records.Where(kod => Company.Documents.ContainsKey(Kind + "/" + kod))
+                .Select(kod => (ReceteObject)Company.Documents[Kind + "/" + kod]).ToList();
         }
 
         public Recete okuRecete(int Index)

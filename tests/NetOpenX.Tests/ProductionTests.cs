@@ -31,8 +31,18 @@ namespace NetOpenX.Tests
             IReceteAna receteAna = Kernel.yeniReceteAna(Sirket);
             receteAna.YeniRecete("M1");
             Recete ikinci = receteAna.YeniRecete("M2");
+            receteAna.kayitYeni();
             receteAna.hazirlaReceteListe();
             Assert.Same(ikinci, receteAna.okuRecete(1));
+        }
+
+        [Fact]
+        public void TheLastReceiptNumberIsTheHighest()
+        {
+            Uretim uretim = Kernel.yeniUretim(Sirket);
+            for (int fis = 1; fis <= 10; fis++)
+                uretim.kayitUretimSonu(TUretSonDepo.usdAktif, false, false);
+            Assert.Equal("10", uretim.SonFisNumarasi(""));
         }
 
         [Fact]
