@@ -109,6 +109,7 @@ namespace NetOpenX.Engine
     public class CekSenetAnaObject : RecordObject, CekSenetAna
     {
         private readonly List<CekSenetObject> evraklar = new List<CekSenetObject>();
+        private int kaydedilen;
 
         public CekSenetAnaObject(Company company, TCekSenType tip) : base(company, "CekSenetAna " + tip)
         {
@@ -128,14 +129,15 @@ namespace NetOpenX.Engine
             return evraklar[Index];
         }
 
-        /// <summary>Saves each document as a record; with none, says it could not.</summary>
+        /// <summary>Saves each document not saved yet as a record; with none, says it could not.</summary>
         public bool EvraklariKaydet(TCekSenetEvrakKaydetmeTipi KaydetmeTipi)
         {
-            if (evraklar.Count == 0)
+            if (evraklar.Count == kaydedilen)
                 return false;
-            foreach (CekSenetObject evrak in evraklar)
+            foreach (CekSenetObject evrak in evraklar.GetRange(kaydedilen, evraklar.Count - kaydedilen))
                 kayitYeni();
-            Write("EvraklariKaydet " + KaydetmeTipi + " " + evraklar.Count);
+            Write("EvraklariKaydet " + KaydetmeTipi + " " + (evraklar.Count - kaydedilen));
+            kaydedilen = evraklar.Count;
             return true;
         }
     }

@@ -60,6 +60,7 @@ namespace NetOpenX.Tests
             Assert.Same(birinci, ana.Evrak(0));
             Assert.Same(ikinci, ana.Evrak(1));
             Assert.True(ana.EvraklariKaydet(TCekSenetEvrakKaydetmeTipi.ektCekSenAlma));
+            Assert.False(ana.EvraklariKaydet(TCekSenetEvrakKaydetmeTipi.ektCekSenAlma));
             Assert.True(ana.kayitOku(TOkumaTipi.otSon));
             Assert.Equal(new[] { "CekSenetAna csMCEK: EvraklariKaydet ektCekSenAlma 2" }, Journal);
         }
