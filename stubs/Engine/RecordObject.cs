@@ -1,5 +1,6 @@
 // A plain stand-in for the engine's COM server, so that the library runs on this machine.
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.InteropServices;
 
 namespace NetOpenX.Engine
@@ -13,6 +14,7 @@ namespace NetOpenX.Engine
     {
         private int current = -1;
         private List<string> copy;
+        private List<KeyValuePair<string, object>> documentsCopy;
         private int copyCurrent;
         private bool ipsBlock;
 
@@ -101,6 +103,7 @@ namespace NetOpenX.Engine
             if (TransactionTipi == TTransactionTipi.ttBaslat)
             {
                 copy = new List<string>(Records);
+                documentsCopy = Company.Documents.Where(document => OfThisKind(document.Key)).ToList();
                 copyCurrent = current;
                 return;
             }
@@ -110,9 +113,19 @@ namespace NetOpenX.Engine
             {
                 Records.Clear();
                 Records.AddRange(copy);
+                foreach (string key in Company.Documents.Keys.Where(OfThisKind).ToList())
+                    Company.Documents.Remove(key);
+                foreach (KeyValuePair<string, object> document in documentsCopy)
+                    Company.Documents.Add(document.Key, document.Value);
                 current = copyCurrent;
             }
             copy = null;
+        }
+
+        /// <summary>Whether a saved document's key is of this object's kind.</summary>
+        private bool OfThisKind(string documentKey)
+        {
+            return documentKey.StartsWith(Kind + "/", System.StringComparison.Ordinal);
         }
 
         public void DorlevelLog(string Aciklama)

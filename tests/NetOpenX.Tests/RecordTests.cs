@@ -46,6 +46,25 @@ namespace NetOpenX.Tests
         }
 
         [Fact]
+        public void ARolledBackTransactionReturnsTheSavedDocuments()
+        {
+            Fatura fatura = Kernel.yeniFatura(Sirket, TFaturaTip.ftSFat);
+            fatura.YeniNumara("A");
+            fatura.kayitYeni();
+            fatura.DorlevelTransaction(TTransactionTipi.ttBaslat);
+            fatura.YeniNumara("A");
+            fatura.kayitYeni();
+            fatura.DorlevelTransaction(TTransactionTipi.ttGeriAl);
+            fatura.DorlevelTransaction(TTransactionTipi.ttBaslat);
+            fatura.OkuUst("A00000001");
+            fatura.kayitSil();
+            fatura.DorlevelTransaction(TTransactionTipi.ttGeriAl);
+
+            fatura.OkuUst("A00000001");
+            Assert.Throws<COMException>(() => fatura.OkuUst("A00000002"));
+        }
+
+        [Fact]
         public void LogsBlocksDecimalsAndErrors()
         {
             Cari cari = Kernel.yeniCari(Sirket);
