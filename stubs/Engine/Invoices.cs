@@ -21,6 +21,7 @@ namespace NetOpenX.Engine
         private readonly FatUstObject ust = new FatUstObject();
         private readonly FatParametreObject parametreler = new FatParametreObject();
         private List<FatKalemObject> kalemler = new List<FatKalemObject>();
+        private string seri;
 
         public FaturaObject(Company company, TFaturaTip tip) : base(company, Invoice.KindOf(tip))
         {
@@ -99,7 +100,7 @@ namespace NetOpenX.Engine
         /// <summary>The next free number of a series, which this document takes.</summary>
         public string YeniNumara(string Seri)
         {
-            Seri = Seri ?? "";
+            seri = Seri = Seri ?? "";
             string kaydedilen;
             Company.LastNumbers.TryGetValue(Kind + "/" + Seri, out kaydedilen);
             long son = Records.Concat(new[] { kaydedilen ?? "" })
@@ -116,7 +117,8 @@ namespace NetOpenX.Engine
         {
             if (string.IsNullOrEmpty(ust.Numara))
                 throw Company.Fail(Label + ": the document has no number.");
-            Company.LastNumbers[Kind + "/" + ust.Numara.TrimEnd("0123456789".ToCharArray())] = ust.Numara;
+            bool yeniNumaraSerisi = seri != null && ust.Numara.StartsWith(seri, StringComparison.Ordinal);
+            Company.LastNumbers[Kind + "/" + (yeniNumaraSerisi ? seri : ust.Numara.TrimEnd("0123456789".ToCharArray()))] = ust.Numara;
         }
 
         /// <summary>Adds one to the digits at the number's tail, keeping their width.</summary>

@@ -39,6 +39,9 @@ namespace NetOpenX.Tests
             fatura.YeniNumara("B");
             fatura.SonNumaraKaydet();
             Assert.Equal("B00000002", fatura.YeniNumara("B"));
+            fatura.YeniNumara("C1");
+            fatura.SonNumaraKaydet();
+            Assert.Equal("C100000002", fatura.YeniNumara("C1"));
             Assert.Equal("A0010", fatura.NoArtiBir("A0009"));
             Assert.Equal("A1000", fatura.NoArtiBir("A999"));
 
