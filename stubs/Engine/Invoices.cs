@@ -257,6 +257,7 @@ namespace NetOpenX.Engine
                 throw Company.Fail(Label + ": " + YeniFaturaNo + " is saved already.");
             Company.Documents.Remove(Kind + "/" + saved.Numara);
             Records[Records.IndexOf(saved.Numara)] = YeniFaturaNo;
+            StandOn(YeniFaturaNo);
             ust.Numara = YeniFaturaNo;
             if (!string.IsNullOrEmpty(YeniCariKod))
                 ust.CariKod = YeniCariKod;

@@ -12,7 +12,7 @@ namespace NetOpenX.Engine
     [ComVisible(true)]
     public class RecordObject : CompanyObject, IData2
     {
-        private int current = -1;
+        private string currentKey;
         private List<string> copy;
         private List<KeyValuePair<string, object>> documentsCopy;
         private int copyCurrent;
@@ -23,6 +23,16 @@ namespace NetOpenX.Engine
         }
 
         protected List<string> Records => Company.Table(Kind);
+
+        /// <summary>
+        /// The place of the record this object stands on, found by its key, since other objects of
+        /// the kind add and delete records too; none: -1.
+        /// </summary>
+        private int current
+        {
+            get { return currentKey == null ? -1 : Records.IndexOf(currentKey); }
+            set { currentKey = value >= 0 && value < Records.Count ? Records[value] : null; }
+        }
 
         /// <summary>The key of the record this object stands on; none: COMException.</summary>
         protected string CurrentKey
@@ -67,8 +77,9 @@ namespace NetOpenX.Engine
         public virtual void kayitSil()
         {
             string key = CurrentKey;
-            Records.RemoveAt(current);
-            current = System.Math.Min(current, Records.Count - 1);
+            int index = current;
+            Records.RemoveAt(index);
+            current = System.Math.Min(index, Records.Count - 1);
             Write("kayitSil " + key);
         }
 

@@ -28,6 +28,19 @@ namespace NetOpenX.Tests
         }
 
         [Fact]
+        public void AnObjectStaysOnItsRecordWhenAnotherDeletesOne()
+        {
+            Cari birinci = Kernel.yeniCari(Sirket);
+            birinci.kayitYeni();
+            birinci.kayitYeni();
+            Cari ikinci = Kernel.yeniCari(Sirket);
+            ikinci.kayitOku(TOkumaTipi.otIlk);
+            ikinci.kayitSil();
+            birinci.kayitSil();
+            Assert.Equal(new[] { "Cari: kayitSil 1", "Cari: kayitSil 2" }, Journal);
+        }
+
+        [Fact]
         public void TransactionsKeepAndReturnToACopy()
         {
             CariHareket hareket = Kernel.yeniCariHareket(Sirket);
