@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography;
 using System.Text;
@@ -42,7 +43,7 @@ namespace NetOpenX.Engine
                 throw Company.Fail("No database name was given.");
             if (string.IsNullOrEmpty(NetKul))
                 throw Company.Fail("No user name was given.");
-            lastSessionId = SessionUpdate ? SessionId : lastSessionId + 1;
+            lastSessionId = SessionUpdate ? SessionId : companies.Select(open => open.SessionId).DefaultIfEmpty(0).Max() + 1;
             Company company = new Company(vtTipi, vtAdi, NetKul, Sube_Kodu, lastSessionId);
             companies.Add(company);
             return company;

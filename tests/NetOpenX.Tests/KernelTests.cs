@@ -22,6 +22,9 @@ namespace NetOpenX.Tests
             Assert.Equal(2, ((Company)resumed).SubeKodu);
             Kernel.yeniSirketEx(TVTTipi.vtMSSQL, "TESTDB", "sa", "dbpass", "TEST", "pass", 0, false, 77);
             Assert.NotEqual(77, Kernel.DBSessionId());
+            Kernel.yeniSirketEx(TVTTipi.vtMSSQL, "TESTDB", "sa", "dbpass", "TEST", "pass", 0, true, 1);
+            Kernel.yeniSirket(TVTTipi.vtMSSQL, "TESTDB", "sa", "dbpass", "TEST", "pass", 0);
+            Assert.Equal(79, Kernel.DBSessionId());
             Assert.Contains("stand-in", Kernel.OnayliVersion());
 
             DorlevelCOMLibrary.ICore core = Kernel.yeniDorlevelCore(Sirket);
