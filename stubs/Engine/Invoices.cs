@@ -89,6 +89,7 @@ namespace NetOpenX.Engine
             Invoice saved = Invoice.Read(Company, Kind, FatIrsNo, CariKod);
             ust.Numara = saved.Numara;
             ust.CariKod = saved.CariKod;
+            kalemler = new List<FatKalemObject>(saved.Kalemler);
             StandOn(saved.Numara);
         }
 

@@ -33,6 +33,17 @@ namespace NetOpenX.Tests
         }
 
         [Fact]
+        public void AnInvoiceReadAndEditedKeepsItsLines()
+        {
+            SavedInvoice();
+            Fatura fatura = Kernel.yeniFatura(Sirket, TFaturaTip.ftSFat);
+            fatura.OkuUst("A00000001");
+            fatura.kayitDuzelt();
+            fatura.OkuKalem();
+            Assert.NotNull(fatura.KosulKalemGetir(2));
+        }
+
+        [Fact]
         public void NumbersFollowTheSeries()
         {
             Fatura fatura = SavedInvoice();
