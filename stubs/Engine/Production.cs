@@ -92,8 +92,8 @@ namespace NetOpenX.Engine
 
         public void hazirlaReceteListe()
         {
-            liste = Records.Where(kod => Company.Documents.ContainsKey(Kind + "/" + kod))
-                .Select(kod => (ReceteObject)Company.Documents[Kind + "/" + kod]).ToList();
+            liste = Records.Select(kod => Kind + "/" + kod).Where(Company.Documents.ContainsKey)
+                .Select(anahtar => (ReceteObject)Company.Documents[anahtar]).ToList();
         }
 
         public Recete okuRecete(int Index)
