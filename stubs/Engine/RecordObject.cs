@@ -41,11 +41,11 @@ namespace NetOpenX.Engine
             {
                 if (!HasCurrent)
                     throw Company.Fail(Kind + ": no current record.");
-                return Records[current];
+                return currentKey;
             }
         }
 
-        protected bool HasCurrent => current >= 0 && current < Records.Count;
+        protected bool HasCurrent => current >= 0;
 
         /// <summary>Writes what was done to the current record; with none, says it could not.</summary>
         protected bool DoneOnCurrent(string line)
