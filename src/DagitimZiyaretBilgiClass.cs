@@ -8,12 +8,12 @@ namespace NetOpenX
 	/// </summary>
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	[global::System.Runtime.InteropServices.GuidAttribute("383F1D7F-4B7A-42A5-B0C3-A4DD432CC801")]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)((global::System.Int32)global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate))]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public class DagitimZiyaretBilgiClass : global::NetOpenX.IDagitimZiyaretBilgi, global::NetOpenX.DagitimZiyaretBilgi
 	{
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[global::System.Runtime.InteropServices.DispIdAttribute((int)206)]
+		[global::System.Runtime.InteropServices.DispIdAttribute(206)]
 		public virtual extern void ZiyaretBilgileriOlustur();
 
 	}

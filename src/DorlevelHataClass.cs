@@ -6,11 +6,11 @@ using NetOpenX;
 namespace NetOpenX
 {
 	/// <summary>
-	/// TypeLibType(16) flags this class hidden. It lacks the creatable flag (2) that the other
+	/// TypeLibType flags this class hidden. It lacks the creatable flag that the other
 	/// classes carry.
 	/// </summary>
 	[ComImport]
-	[TypeLibType(16)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[Guid("BF83371B-B845-444D-99E3-13175CB9E743")]
 	[ClassInterface(ClassInterfaceType.None)]
 	public class DorlevelHataClass : IDorlevelHata, DorlevelHata
@@ -20,7 +20,7 @@ namespace NetOpenX
 		/// </summary>
 		[DispId(201)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[TypeLibFunc(0x41)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		public virtual extern void HataVer([In] int Kod, [MarshalAs(UnmanagedType.BStr)] [In] string Hata, [MarshalAs(UnmanagedType.BStr)] [In] string Detay, [In] bool SetKernel = true);
 	}
 }

@@ -4,21 +4,21 @@ using System.Runtime.InteropServices;
 namespace NetOpenX
 {
     /// <summary>
-    /// TypeLibType 4160 is FDual (64) plus FDispatchable (4096). Calls use the vtable in
+    /// Calls use the vtable in
     /// declaration order, so members must not be reordered or removed.
     /// </summary>
     [ComImport]
     [Guid("8D20DEA3-ACB5-4A40-84BA-90F7438E555A")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IBasim : IMerkez
     {
         /// <summary>
-        /// 65 is FRestricted (1) plus FHidden (64), which keeps HataVer out of scripting clients.
+        /// FRestricted plus FHidden keeps HataVer out of scripting clients.
         /// Every interface here uses DispId 204 for it.
         /// </summary>
         [DispId(204)]
-        [TypeLibFunc(65)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         void HataVer([In] int Kod, [In][MarshalAs(UnmanagedType.BStr)] string Hata, [In][MarshalAs(UnmanagedType.BStr)] string Detay);
 
         [DispId(301)]

@@ -7,11 +7,11 @@ namespace NetOpenX
     [ComImport]
     [Guid("1FD32C79-DB32-419F-B6E3-3A701ED1B0D1")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IBscGrafikRapor : IMerkez
     {
         [DispId(204)]
-        [TypeLibFunc(65)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         void HataVer([In] int Kod, [In][MarshalAs(UnmanagedType.BStr)] string Hata, [In][MarshalAs(UnmanagedType.BStr)] string Detay);
 
         [DispId(301)]

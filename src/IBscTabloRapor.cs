@@ -8,11 +8,11 @@ namespace NetOpenX
     [ComImport]
     [Guid("A0A77F33-7670-4672-BFFF-B8FC6094F70D")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IBscTabloRapor : IMerkez
     {
         [DispId(204)]
-        [TypeLibFunc(65)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         void HataVer([In] int Kod, [In][MarshalAs(UnmanagedType.BStr)] string Hata, [In][MarshalAs(UnmanagedType.BStr)] string Detay);
 
         [DispId(301)]

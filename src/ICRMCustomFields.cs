@@ -8,7 +8,7 @@ namespace NetOpenX
     [ComImport]
     [Guid("D6952EF1-0D5F-472D-B9EF-4CC9E59CD56E")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICRMCustomFields
     {
         [DispId(210)]

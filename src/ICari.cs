@@ -10,11 +10,11 @@ namespace NetOpenX
     [ComImport]
     [Guid("8E6281F5-3312-4770-80EA-7F149A328389")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICari : IData
     {
         [DispId(204)]
-        [TypeLibFunc(65)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         void HataVer([In] int Kod, [In][MarshalAs(UnmanagedType.BStr)] string Hata, [In][MarshalAs(UnmanagedType.BStr)] string Detay);
 
         [DispId(301)]

@@ -8,11 +8,11 @@ namespace NetOpenX
     [ComImport]
     [Guid("43A37B62-FE47-4327-BFA6-F1C677D21F64")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICariEkBilgi : IMerkez
     {
         [DispId(204)]
-        [TypeLibFunc(65)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         void HataVer([In] int Kod, [In][MarshalAs(UnmanagedType.BStr)] string Hata, [In][MarshalAs(UnmanagedType.BStr)] string Detay);
     }
 }

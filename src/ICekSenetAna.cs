@@ -9,11 +9,11 @@ namespace NetOpenX
     [ComImport]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     [Guid("DDC037E2-8952-4458-8A61-4EEA21CB3B27")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICekSenetAna : IData
     {
         [DispId(204)]
-        [TypeLibFunc(65)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         void HataVer([In] int Kod, [In][MarshalAs(UnmanagedType.BStr)] string Hata, [In][MarshalAs(UnmanagedType.BStr)] string Detay);
 
         [DispId(301)]

@@ -9,10 +9,10 @@ namespace NetOpenX
     /// methods fill slots 0x1fd to 0x201 in the order shown, so new members belong only after
     /// AnketCevapEkle.
     /// </summary>
-    [TypeLibType(0x1040), Guid("51A9EC3A-2FF5-4A2B-9530-AF54DB65AC20"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("51A9EC3A-2FF5-4A2B-9530-AF54DB65AC20"), ComImport]
     public interface ICrmAnketCevapSabit : IData2
     {
-        [TypeLibFunc((short) 0x41), DispId(0xcc)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(0xcc)]
         void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
         /// <summary>
         /// The MethodImpl attributes do not change slot layout. Order and DispIds still have to

@@ -8,10 +8,10 @@ namespace NetOpenX
     /// Derives from IData2, so SahalariTemizle has to follow EndIPSBlockData and come before EkSaha
     /// and YeniSikayetKodu. Slot order, not the member name, decides which native method runs.
     /// </summary>
-    [Guid("492F49AA-9C0B-47AB-BF4D-89046B2C10D2"), TypeLibType(0x1040), ComImport]
+    [Guid("492F49AA-9C0B-47AB-BF4D-89046B2C10D2"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface ICrmSkySabit : IData2
     {
-        [TypeLibFunc((short) 0x41), DispId(0xcc)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(0xcc)]
         void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
         [DispId(0x12d)]
         void kayitYeni();

@@ -8,10 +8,10 @@ namespace NetOpenX
     /// Repeats the IData members before Calistir so that Calistir lands on the slot right after
     /// EndIPSBlockData.
     /// </summary>
-    [Guid("4280F406-C49B-4C91-864B-F9DD262744FF"), TypeLibType(0x1040), ComImport]
+    [Guid("4280F406-C49B-4C91-864B-F9DD262744FF"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IDagFisOlus : IData
     {
-        [DispId(0xcc), TypeLibFunc((short) 0x41)]
+        [DispId(0xcc), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         void HataVer([In] int Kod, [MarshalAs(UnmanagedType.BStr), In] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
         [DispId(0x12d)]
         void kayitYeni();

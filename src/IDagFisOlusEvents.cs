@@ -6,7 +6,7 @@ namespace NetOpenX
     /// The event interface that DagFisOlusClass names as its source. No event of it is known, so it
     /// declares none.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1000), InterfaceType((short) 2), Guid("0AA10869-E859-4A1E-8471-09E7F137487E")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("0AA10869-E859-4A1E-8471-09E7F137487E")]
     public interface IDagFisOlusEvents
     {
     }

@@ -5,17 +5,17 @@ namespace NetOpenX
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Root of the record family. 0x1050 adds the hidden flag to the dual and dispatchable flags
-    /// (0x1040) that the other interfaces carry.
+    /// Root of the record family. It adds the hidden flag to the dual and dispatchable flags
+    /// that the other interfaces carry.
     /// </summary>
-    [Guid("FE1B3734-790B-4D62-987B-D6496E752B6F"), TypeLibType(0x1050), ComImport]
+    [Guid("FE1B3734-790B-4D62-987B-D6496E752B6F"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IData : IMerkez
     {
         /// <summary>
-        /// 0x41 marks HataVer as restricted and hidden in the type library. DispIds 0xcc to 0x137
+        /// The type library marks HataVer as restricted and hidden. DispIds 0xcc to 0x137
         /// must stay the same in every redeclaration.
         /// </summary>
-        [TypeLibFunc((short) 0x41), DispId(0xcc)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(0xcc)]
         void HataVer([In] int Kod, [MarshalAs(UnmanagedType.BStr), In] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
         [DispId(0x12d)]
         void kayitYeni();

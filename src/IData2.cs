@@ -9,10 +9,10 @@ namespace NetOpenX
     /// keep the vtable in step, and interfaces deriving from IData2 must place SahalariTemizle
     /// directly after EndIPSBlockData.
     /// </summary>
-    [Guid("C2F2D5C4-1782-4D7D-AFEB-A84312FBD3EE"), TypeLibType(0x1040), ComImport]
+    [Guid("C2F2D5C4-1782-4D7D-AFEB-A84312FBD3EE"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IData2 : IData
     {
-        [TypeLibFunc((short) 0x41), DispId(0xcc)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(0xcc)]
         void HataVer([In] int Kod, [MarshalAs(UnmanagedType.BStr), In] string Hata, [MarshalAs(UnmanagedType.BStr), In] string Detay);
         [DispId(0x12d)]
         void kayitYeni();

@@ -9,10 +9,10 @@ namespace NetOpenX
     /// does not inherit its base's vtable slots, so reordering or dropping one would move CSDOdeme
     /// and BCSDOdeme onto the wrong slots.
     /// </summary>
-    [Guid("985697D5-9D62-4D59-A533-A6399ECF001B"), TypeLibType(0x1040), ComImport]
+    [Guid("985697D5-9D62-4D59-A533-A6399ECF001B"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IDekCekSen : IData
     {
-        [TypeLibFunc((short) 0x41), DispId(0xcc)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(0xcc)]
         void HataVer([In] int Kod, [MarshalAs(UnmanagedType.BStr), In] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
         [DispId(0x12d)]
         void kayitYeni();

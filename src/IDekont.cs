@@ -8,10 +8,10 @@ namespace NetOpenX
     /// The inherited IData members are repeated first and in base order. The four dekont methods
     /// take the slots after EndIPSBlockData, so any new member can only go at the end.
     /// </summary>
-    [Guid("33CD381B-9F77-4762-AB9D-2A81869B0CD0"), TypeLibType(0x1040), ComImport]
+    [Guid("33CD381B-9F77-4762-AB9D-2A81869B0CD0"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IDekont : IData
     {
-        [DispId(0xcc), TypeLibFunc((short) 0x41)]
+        [DispId(0xcc), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         void HataVer([In] int Kod, [MarshalAs(UnmanagedType.BStr), In] string Hata, [MarshalAs(UnmanagedType.BStr), In] string Detay);
         [DispId(0x12d)]
         void kayitYeni();

@@ -8,7 +8,7 @@ namespace NetOpenX
     /// The invoice interface: the members of FaturaClass, in the same order, with the same DispIds
     /// and marshalling. IData's members are declared again first, as in ICari, to keep their slots.
     /// </summary>
-    [ComImport, TypeLibType((short)0x1040), Guid("28F598DF-7277-4103-955D-86695B736206")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("28F598DF-7277-4103-955D-86695B736206")]
     public interface IFatura : IData
     {
         [DispId(204), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]

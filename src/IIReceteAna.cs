@@ -12,13 +12,13 @@ namespace NetOpenX
   /// Dual, dispatchable interface. The IData members are redeclared with new because a ComImport
   /// interface gets vtable slots only from its own declarations, so their order must match IData.
   /// </summary>
-  [TypeLibType(((short)4160))]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   [ComImport()]
   [Guid("DD2CF93F-8E5B-4997-9095-14AF6165A067")]
   public interface IIReceteAna : IData
   {
   [DispId(204)]
-  [TypeLibFunc(((short)65))]
+  [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
   new void HataVer (
     [In] int Kod,
     [In] [MarshalAs(UnmanagedType.BStr)] string Hata,

@@ -12,13 +12,13 @@ namespace NetOpenX
   /// Dual, dispatchable and hidden. The redeclared IData members must keep the base interface's
   /// slot order, because ComImport builds the vtable from this list.
   /// </summary>
-  [TypeLibType(((short)4176))]
+  [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   [ComImport()]
   [Guid("1DBEC6AD-CF76-4CE5-B6E8-BE8D946E6BF0")]
   public interface IKasa : IData
   {
   [DispId(204)]
-  [TypeLibFunc(((short)65))]
+  [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
   new void HataVer (
     [In] int Kod,
     [In] [MarshalAs(UnmanagedType.BStr)] string Hata,
@@ -56,7 +56,7 @@ namespace NetOpenX
   /// Hidden in the type library. It takes the same TKasaIslem argument as Islem below, and its slot
   /// must stay ahead of Islem.
   /// </summary>
-  [TypeLibFunc(((short)64))]
+  [TypeLibFunc(TypeLibFuncFlags.FHidden)]
   [DispId(439)]
   bool KasaIslem([In] TKasaIslem IslemTipi);
 

@@ -5,7 +5,7 @@ namespace NetOpenX
     /// DispIds and marshalling, so that vtable slots and dispatch ids agree with the class.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((short)0x1040)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("A1C8A015-D7E6-4BD0-B812-B6C88DEC1825")]
     public interface IKernel
     {
@@ -248,7 +248,7 @@ namespace NetOpenX
             Sirket Sirket);
 
         [System.Runtime.InteropServices.DispId(230)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string NOXIKS(

@@ -16,12 +16,12 @@ namespace NetOpenX {
     public class BscTabloRaporClass : IBscTabloRapor, BscTabloRapor {
 
         /// <summary>
-        /// TypeLibFunc 65 is FHidden (0x40) plus FRestricted (0x01). The type library hides HataVer
+        /// The type library hides HataVer
         /// from browsers and marks it restricted, but C# can still call it. DispId 204 must match
         /// the type library or dispatch calls reach the wrong member.
         /// </summary>
         [DispId(204)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void HataVer([In()] int Kod, [In(), MarshalAs(UnmanagedType.BStr)] string Hata, [In(), MarshalAs(UnmanagedType.BStr)] string Detay);
 
@@ -61,7 +61,7 @@ namespace NetOpenX {
         /// here.
         /// </summary>
         [DispId(204)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void HataVer([In()] int Kod, [In(), MarshalAs(UnmanagedType.BStr)] string Hata, [In(), MarshalAs(UnmanagedType.BStr)] string Detay);
 
@@ -149,7 +149,7 @@ namespace NetOpenX {
     public class CariEkBilgiClass : ICariEkBilgi, CariEkBilgi {
 
         [DispId(204)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void HataVer([In()] int Kod, [In(), MarshalAs(UnmanagedType.BStr)] string Hata, [In(), MarshalAs(UnmanagedType.BStr)] string Detay);
     }
@@ -161,7 +161,7 @@ namespace NetOpenX {
     public class CariHareketClass : ICariHareket, CariHareket {
 
         [DispId(204)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void HataVer([In()] int Kod, [In(), MarshalAs(UnmanagedType.BStr)] string Hata, [In(), MarshalAs(UnmanagedType.BStr)] string Detay);
 
@@ -220,7 +220,7 @@ namespace NetOpenX {
     public class CariTemelBilgiClass : ICariTemelBilgi, CariTemelBilgi {
 
         [DispId(204)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void HataVer([In()] int Kod, [In(), MarshalAs(UnmanagedType.BStr)] string Hata, [In(), MarshalAs(UnmanagedType.BStr)] string Detay);
     }
@@ -232,7 +232,7 @@ namespace NetOpenX {
     public class CekSenetAnaClass : ICekSenetAna, CekSenetAna {
 
         [DispId(204)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void HataVer([In()] int Kod, [In(), MarshalAs(UnmanagedType.BStr)] string Hata, [In(), MarshalAs(UnmanagedType.BStr)] string Detay);
 
@@ -309,7 +309,7 @@ namespace NetOpenX {
     public class CekSenetClass : ICekSenet, CekSenet {
 
         [DispId(204)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void HataVer([In()] int Kod, [In(), MarshalAs(UnmanagedType.BStr)] string Hata, [In(), MarshalAs(UnmanagedType.BStr)] string Detay);
     }
@@ -325,7 +325,7 @@ namespace NetOpenX {
     public class CrmAnketCevapSabitClass : ICrmAnketCevapSabit, CrmAnketCevapSabit {
 
         [DispId(204)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void HataVer([In()] int Kod, [In(), MarshalAs(UnmanagedType.BStr)] string Hata, [In(), MarshalAs(UnmanagedType.BStr)] string Detay);
 
@@ -408,7 +408,7 @@ namespace NetOpenX {
     public class CrmSkySabitClass : ICrmSkySabit, CrmSkySabit {
 
         [DispId(204)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void HataVer([In()] int Kod, [In(), MarshalAs(UnmanagedType.BStr)] string Hata, [In(), MarshalAs(UnmanagedType.BStr)] string Detay);
 

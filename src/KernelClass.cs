@@ -4,14 +4,14 @@ namespace NetOpenX
     /// COM class for the engine. ComImport with this Guid makes `new KernelClass()` create the
     /// object through COM using this CLSID. Every member is an extern stub, and the runtime routes
     /// each call to the COM object. The Guid and every DispId below must stay as they are, because
-    /// late-bound callers bind by number, not by name. TypeLibType value 2 is FCanCreate, meaning
+    /// late-bound callers bind by number, not by name. FCanCreate means
     /// the type library marks the class as creatable. ClassInterfaceType.None means no class
     /// interface is generated, so other COM clients reach these members only through IKernel or
     /// Kernel. No member sets PreserveSig, so any failing HRESULT from the engine is thrown as a
     /// COMException instead of being returned.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((short)2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("65EB3876-89FF-459F-BF24-02E8DD7F2DB2")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class KernelClass : IKernel, Kernel
@@ -301,12 +301,12 @@ namespace NetOpenX
             Sirket Sirket);
 
         /// <summary>
-        /// TypeLibFunc value 64 is FHidden. This member is hidden from type-library browsers but
+        /// This member is hidden from type-library browsers but
         /// can still be called through this class and by its DispId. The bool goes out as a
         /// VARIANT_BOOL, which is the COM interop default.
         /// </summary>
         [System.Runtime.InteropServices.DispId(230)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         public virtual extern string NOXIKS(

@@ -12,9 +12,9 @@ namespace NetOpenX
     public interface IKur : IData
     {
         /// <summary>
-        /// Flag 0x41 marks HataVer as hidden and restricted in the type library.
+        /// The type library marks HataVer as hidden and restricted.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcc), TypeLibFunc((short) 0x41)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcc), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12d)]
         void kayitYeni();

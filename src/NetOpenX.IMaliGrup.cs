@@ -11,7 +11,7 @@ namespace NetOpenX
     [ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDual), Guid("3603A419-FB06-4805-BF72-58C30333C50C")]
     public interface IMaliGrup : IData2
     {
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x41), DispId(0xcc)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(0xcc)]
         void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
         [DispId(0x12d), MethodImpl(MethodImplOptions.InternalCall)]
         void kayitYeni();

@@ -11,7 +11,7 @@ namespace NetOpenX
     [ComImport, Guid("053D0404-162C-4768-A21C-A01992CA2A33"), TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDual)]
     public interface IMaliyetMuhasebesi : IData
     {
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x41), DispId(0xcc)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(0xcc)]
         void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
         [DispId(0x12d), MethodImpl(MethodImplOptions.InternalCall)]
         void kayitYeni();

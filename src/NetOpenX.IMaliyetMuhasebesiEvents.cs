@@ -7,7 +7,7 @@ namespace NetOpenX
     /// <summary>
     /// A pure dispinterface on IDispatch only, so events arrive by DispId, not by slot order.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1000), InterfaceType((short) 2), Guid("B9CC925E-F56B-4329-BCA5-485B38C00452")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("B9CC925E-F56B-4329-BCA5-485B38C00452")]
     public interface IMaliyetMuhasebesiEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)]

@@ -11,7 +11,7 @@ namespace NetOpenX
     [ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDual), Guid("3FBB1D65-EBA9-4E43-A336-AC1C6FC423C9")]
     public interface IMuPlan : IData
     {
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x41), DispId(0xcc)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(0xcc)]
         void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12d)]
         void kayitYeni();

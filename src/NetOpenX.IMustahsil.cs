@@ -11,7 +11,7 @@ namespace NetOpenX
     [ComImport, Guid("0001D319-53B0-4EBF-BE91-3A36F501B72A"), TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDual)]
     public interface IMustahsil : IData
     {
-        [DispId(0xcc), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x41)]
+        [DispId(0xcc), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
         [DispId(0x12d), MethodImpl(MethodImplOptions.InternalCall)]
         void kayitYeni();

@@ -11,7 +11,7 @@ namespace NetOpenX
     [ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDual), Guid("A66442EA-C7DF-4699-9818-E63848EEBF48")]
     public interface INetRS : IData
     {
-        [DispId(0xcc), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x41)]
+        [DispId(0xcc), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
         [DispId(0x12d), MethodImpl(MethodImplOptions.InternalCall)]
         void kayitYeni();

@@ -7,17 +7,17 @@ using System.Security.Permissions;
 namespace NetOpenX
 {
     /// <summary>
-    /// Dual, dispatchable interface (TypeLibType 0x1040). The CLR does not place members inherited
+    /// Dual, dispatchable interface. The CLR does not place members inherited
     /// from IData into this vtable, so they are redeclared here, and their order and DispIds must
     /// match the type library.
     /// </summary>
-    [ComImport, TypeLibType((short)0x1040), Guid("B03C1F39-2345-4E5B-BF6D-916EAF20A21D")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("B03C1F39-2345-4E5B-BF6D-916EAF20A21D")]
     public interface IDepTransMuh : IData
     {
         /// <summary>
-        /// 0x41 marks this method hidden and restricted in the type library.
+        /// The type library marks this method hidden and restricted.
         /// </summary>
-        [TypeLibFunc((short)0x41), DispId(0xcc)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(0xcc)]
         void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
         [DispId(0x12d)]
         void kayitYeni();
@@ -47,10 +47,10 @@ namespace NetOpenX
     /// <summary>
     /// As in IDepTransMuh, the redeclared members keep type-library order.
     /// </summary>
-    [ComImport, Guid("49CB551C-5879-417D-9E5A-0F2740FA874F"), TypeLibType((short)0x1040)]
+    [ComImport, Guid("49CB551C-5879-417D-9E5A-0F2740FA874F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IDoviz : IData
     {
-        [DispId(0xcc), TypeLibFunc((short)0x41)]
+        [DispId(0xcc), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
         [DispId(0x12d)]
         void kayitYeni();
@@ -77,7 +77,7 @@ namespace NetOpenX
         void DovizKurGuncelle([In] DateTime DovTarih);
     }
 
-    [ComImport, TypeLibType((short)0x1040), Guid("A4B28683-7BD6-4664-8239-9CCC52BD3F3F")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("A4B28683-7BD6-4664-8239-9CCC52BD3F3F")]
     public interface IFatKalem
     {
         [DispId(0x12b)]
@@ -95,14 +95,14 @@ namespace NetOpenX
         double get_BRCevrim([In] int Index);
     }
 
-    [ComImport, Guid("6A0168B5-609F-4FFB-B9CE-90D502B337E9"), TypeLibType((short)0x1040)]
+    [ComImport, Guid("6A0168B5-609F-4FFB-B9CE-90D502B337E9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IFatKosMalFazlasi
     {
         [DispId(0xcb)]
         double get_Fazlalar([In] int Index);
     }
 
-    [ComImport, TypeLibType((short)0x1040), Guid("16C89BF2-0FB9-43AC-ADF8-F3852467AA0A")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("16C89BF2-0FB9-43AC-ADF8-F3852467AA0A")]
     public interface IFatKosulRangeIsk
     {
         [DispId(0xcc)]

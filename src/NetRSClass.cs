@@ -11,19 +11,19 @@ namespace NetOpenX
 	/// or NetRS.
 	/// </summary>
 	[ComImport]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("F5E9F410-EF12-4F99-8E62-876771DA5ECA")]
 	[ClassInterface(ClassInterfaceType.None)]
 	public class NetRSClass : INetRS, NetRS
 	{
 		/// <summary>
-		/// TypeLibFunc(65) is restricted plus hidden (0x01 | 0x40), so type-library browsers do not
+		/// Restricted plus hidden, so type-library browsers do not
 		/// list this member. Late-bound callers dispatch by DispId, so each DispId must match the
 		/// registered type library.
 		/// </summary>
 		[DispId(204)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[TypeLibFunc(65)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		public virtual extern void HataVer([In] int Kod, [MarshalAs(UnmanagedType.BStr)] [In] string Hata, [MarshalAs(UnmanagedType.BStr)] [In] string Detay);
 
 		/// <summary>

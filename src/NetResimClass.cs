@@ -6,11 +6,11 @@ using NetOpenX;
 namespace NetOpenX
 {
 	/// <summary>
-	/// Wraps the COM class with this CLSID. TypeLibType(2) marks it creatable.
+	/// Wraps the COM class with this CLSID. FCanCreate marks it creatable.
 	/// </summary>
 	[ComImport]
 	[ClassInterface(ClassInterfaceType.None)]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("59B895E9-5EDF-45D2-B61C-4BE8C66C928F")]
 	public class NetResimClass : INetResim, NetResim
 	{

@@ -9,7 +9,7 @@ namespace NetOpenX
 	/// Wraps the COM class with this CLSID. Str crosses the COM boundary as a BSTR.
 	/// </summary>
 	[ComImport]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("FB23AC4E-3833-4249-9D24-C68B71B75BCE")]
 	[ClassInterface(ClassInterfaceType.None)]
 	public class NetStrListClass : INetStrList, NetStrList

@@ -8,7 +8,7 @@ namespace NetOpenX
 	[ComImport]
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("1322D1A3-2B65-45DC-9E7B-9CF851F6229E")]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class PosAnaClass : IPosAna, PosAna
 	{
 		/// <summary>

@@ -11,16 +11,16 @@ namespace NetOpenX
 	/// </summary>
 	[ComImport]
 	[Guid("31FD0AA4-B4F7-4D66-8C4E-9D54A696EC11")]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
 	public class ProjeClass : IProje, Proje
 	{
 		/// <summary>
-		/// Restricted and hidden (0x41), so type-library browsers do not list it.
+		/// Restricted and hidden, so type-library browsers do not list it.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(204)]
-		[TypeLibFunc(0x41)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		public virtual extern void HataVer([In] int Kod, [MarshalAs(UnmanagedType.BStr)] [In] string Hata, [MarshalAs(UnmanagedType.BStr)] [In] string Detay);
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]

@@ -15,12 +15,12 @@ namespace NetOpenX
     public class UretimClass : IUretim, Uretim
     {
         /// <summary>
-        /// 0x41 combines the restricted (0x01) and hidden (0x40) function flags, so type-library
+        /// The restricted and hidden function flags mean that type-library
         /// browsers do not list HataVer.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(0xcc)]
-        [TypeLibFunc((short) 0x41)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         public virtual extern void HataVer([In] int Kod, [MarshalAs(UnmanagedType.BStr), In] string Hata, [MarshalAs(UnmanagedType.BStr), In] string Detay);
         /// <summary>
         /// None of these methods use PreserveSig, so a failing HRESULT from the server is thrown as

@@ -15,10 +15,10 @@ namespace NetOpenX
     public class WFTObjectClass : IWorkFlowTra, WFTObject
     {
         /// <summary>
-        /// This is flagged restricted and hidden (0x41), as on UretimClass.
+        /// This is flagged restricted and hidden, as on UretimClass.
         /// </summary>
         [DispId(0xcc)]
-        [TypeLibFunc((short) 0x41)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [MarshalAs(UnmanagedType.BStr), In] string Detay);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
