@@ -4,44 +4,6 @@ namespace NetOpenX
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    /// <summary>
-    /// ComImport with FCanCreate means new FatKalemClass() creates the COM object registered under
-    /// this Guid. The extern InternalCall members have no managed body; each call is forwarded to
-    /// that object. A wrong signature or DispId is only caught at run time.
-    /// </summary>
-    [ComImport, Guid("572EDF3B-8638-40BD-BEB5-03C712C82643"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
-    public class FatKalemClass : IFatKalem, FatKalem
-    {
-        [DispId(299), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern int SeriEkle([In, MarshalAs(UnmanagedType.BStr)] string Seri1, [In, MarshalAs(UnmanagedType.BStr)] string Seri2, [In, MarshalAs(UnmanagedType.BStr)] string Aciklama1, [In, MarshalAs(UnmanagedType.BStr)] string Aciklama2, [In] double Miktar);
-        [DispId(336), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void SeriSil([In] int SeriIndex);
-        [return: MarshalAs(UnmanagedType.Interface)]
-        [DispId(337), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern KalemSeri SeriOku([In] int Index);
-        /// <summary>
-        /// This is an indexed property getter: C# cannot declare a property that takes an argument,
-        /// so the COM property surfaces as a get_ method taking Index. The same applies to
-        /// get_Fazlalar, get_Iskler and get_YedekKalem.
-        /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(301)]
-        public virtual extern double get_BRCevrim([In] int Index);
-    }
-
-    [TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, Guid("091B154F-570A-4105-9527-F03F0B389F9C"), ClassInterface(ClassInterfaceType.None)]
-    public class FatKosMalFazlasiClass : IFatKosMalFazlasi, FatKosMalFazlasi
-    {
-        [DispId(203), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern double get_Fazlalar([In] int Index);
-    }
-
-    [ClassInterface(ClassInterfaceType.None), ComImport, Guid("6F2AE047-9BA3-4B5E-8C90-67D66E9C568E"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class FatKosulRangeIskClass : IFatKosulRangeIsk, FatKosulRangeIsk
-    {
-        [DispId(204), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern double get_Iskler([In] int Index);
-    }
-
     [ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("A3E6C34B-8833-45F6-BE80-60E4B1A775C2")]
     public class FaturaClass : IFatura, Fatura
     {
@@ -162,46 +124,5 @@ namespace NetOpenX
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1bb)]
         public virtual extern string GetFaturaHTML([MarshalAs(UnmanagedType.BStr), In] string Konu);
     }
-
-    /// <summary>
-    /// FDual lets callers bind either through the vtable, where member order matters, or late-bound
-    /// through IDispatch, where only the DispIds matter. Both must stay consistent with the
-    /// registered type library.
-    /// </summary>
-    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("9A8B9092-27FC-4FAF-B81E-E16EA054889D")]
-    public interface IAmbarFisMuh : IData
-    {
-        /// <summary>
-        /// These leading members repeat the same names, signatures and DispIds as in FaturaClass,
-        /// ahead of Calistir. .NET does not take a COM interface's vtable slots from its base
-        /// interface, so declaration order here fixes each slot. Inserting, removing or reordering
-        /// any of them moves Calistir onto the wrong slot for early-bound callers.
-        /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(0xcc)]
-        void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12d)]
-        void kayitYeni();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12e)]
-        void kayitDuzelt();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12f)]
-        void kayitSil();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x130)]
-        bool kayitOku([In] TOkumaTipi OkumaTipi, [In, MarshalAs(UnmanagedType.BStr)] string Kisit = "");
-        [DispId(0x131), MethodImpl(MethodImplOptions.InternalCall)]
-        void DorlevelTransaction([In] TTransactionTipi TransactionTipi);
-        [DispId(0x132), MethodImpl(MethodImplOptions.InternalCall)]
-        void DorlevelLog([In, MarshalAs(UnmanagedType.BStr)] string Aciklama);
-        [DispId(0x133), MethodImpl(MethodImplOptions.InternalCall)]
-        int getirAktifNDS([In] TNDSTip NDSTip);
-        [DispId(0x136), MethodImpl(MethodImplOptions.InternalCall)]
-        void BeginIPSBlockData();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x137)]
-        void EndIPSBlockData();
-        /// <summary>
-        /// DispId 410 is also used by FaturaClass.VadeleriTemizle. DispIds are scoped per
-        /// interface, so the reuse does not collide.
-        /// </summary>
-        [DispId(410), MethodImpl(MethodImplOptions.InternalCall)]
-        void Calistir();
-    }
 }
+

@@ -1,0 +1,2 @@
+using System.Reflection;
+[assembly: AssemblyVersion("4.0.0.1")]
