@@ -59,7 +59,7 @@ namespace NetOpenX
                 public virtual extern void EndIPSBlockData();
                 
                 /// <summary>
-                /// Calistir is the only member here beyond the shared record methods.
+                /// Calistir is the only method here beyond the shared record methods.
                 /// </summary>
                 [DispId(416)]
                 [MethodImpl(MethodImplOptions.InternalCall)]

@@ -1,7 +1,7 @@
 // A plain stand-in for the engine's COM server, so that the library runs on this machine.
 namespace NetOpenX.Engine
 {
-    /// <summary>The kernel's factories for jobs 7 to 26: each object is made for an open company.</summary>
+    /// <summary>The kernel's factories for the business objects: each object is made for an open company.</summary>
     public partial class KernelObject
     {
         public TopluFatura yeniTopluFatura(Sirket Sirket, TFaturaTip IrsaliyeTip)

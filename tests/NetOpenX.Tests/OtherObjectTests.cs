@@ -3,7 +3,7 @@ using Xunit;
 
 namespace NetOpenX.Tests
 {
-    public class OtherJobTests : EngineTest
+    public class OtherObjectTests : EngineTest
     {
         [Fact]
         public void WorkflowVisitsAndPointOfSaleWriteTheJournal()
