@@ -40,9 +40,10 @@ namespace NetOpenX.Engine
         /// <summary>The number this document has now.</summary>
         internal string Numara => ust.Numara;
 
-        private void Save(string numara, Invoice invoice)
+        /// <summary>Saves this document's header and lines under a number.</summary>
+        private void Save(string numara)
         {
-            new Invoice(tip, numara, invoice.CariKod, invoice.Kalemler).SaveTo(Company);
+            new Invoice(tip, numara, ust.CariKod, kalemler).SaveTo(Company);
         }
 
         public override void kayitYeni()
@@ -51,14 +52,14 @@ namespace NetOpenX.Engine
                 throw Company.Fail(Label + ": the document has no number.");
             if (Records.Contains(ust.Numara))
                 throw Company.Fail(Label + ": " + ust.Numara + " is saved already.");
-            Save(ust.Numara, Current);
+            Save(ust.Numara);
             StandOn(ust.Numara);
         }
 
         public override void kayitDuzelt()
         {
             base.kayitDuzelt();
-            Save(CurrentKey, Current);
+            Save(CurrentKey);
         }
 
         public override void kayitSil()
@@ -241,14 +242,14 @@ namespace NetOpenX.Engine
         {
             if (Records.Contains(YeniFaturaNo))
                 throw Company.Fail(Label + ": " + YeniFaturaNo + " is saved already.");
-            Save(YeniFaturaNo, Current);
+            Save(YeniFaturaNo);
         }
 
         public void KodDegistir(string YeniCariKod, string BagliCariKod = "", bool BagliCariKodDegissin = false, bool TeslimCariDegismesin = false, bool EkAlanDegissin = false)
         {
             ust.CariKod = YeniCariKod;
             if (Records.Contains(ust.Numara))
-                Save(ust.Numara, Current);
+                Save(ust.Numara);
         }
 
         public void NumaraDegistir(string YeniFaturaNo, string YeniCariKod = "", bool TeslimCariDegismesin = false)
@@ -262,7 +263,7 @@ namespace NetOpenX.Engine
             ust.Numara = YeniFaturaNo;
             if (!string.IsNullOrEmpty(YeniCariKod))
                 ust.CariKod = YeniCariKod;
-            Save(YeniFaturaNo, new Invoice(tip, YeniFaturaNo, ust.CariKod, saved.Kalemler));
+            new Invoice(tip, YeniFaturaNo, ust.CariKod, saved.Kalemler).SaveTo(Company);
         }
 
         public string GetFaturaHTML(string Konu)
