@@ -45,6 +45,12 @@ namespace NetOpenX.Engine
         /// <summary>The last number saved for each document series.</summary>
         internal Dictionary<string, string> LastNumbers { get; } = new Dictionary<string, string>();
 
+        /// <summary>The key of a saved document in Documents: its kind, then its number.</summary>
+        internal static string DocumentKey(string kind, string numara)
+        {
+            return kind + "/" + numara;
+        }
+
         internal void Write(string line)
         {
             journal.Add(line);

@@ -64,7 +64,7 @@ namespace NetOpenX.Engine
 
         public override void kayitSil()
         {
-            Company.Documents.Remove(Kind + "/" + CurrentKey);
+            Company.Documents.Remove(Company.DocumentKey(Kind, CurrentKey));
             base.kayitSil();
         }
 
@@ -257,7 +257,7 @@ namespace NetOpenX.Engine
             Invoice saved = Invoice.Read(Company, Kind, ust.Numara, "");
             if (Records.Contains(YeniFaturaNo))
                 throw Company.Fail(Label + ": " + YeniFaturaNo + " is saved already.");
-            Company.Documents.Remove(Kind + "/" + saved.Numara);
+            Company.Documents.Remove(Company.DocumentKey(Kind, saved.Numara));
             Records[Records.IndexOf(saved.Numara)] = YeniFaturaNo;
             StandOn(YeniFaturaNo);
             ust.Numara = YeniFaturaNo;
@@ -306,14 +306,14 @@ namespace NetOpenX.Engine
             List<string> records = company.Table(KindOf(Tip));
             if (!records.Contains(Numara))
                 records.Add(Numara);
-            company.Documents[KindOf(Tip) + "/" + Numara] = this;
+            company.Documents[Company.DocumentKey(KindOf(Tip), Numara)] = this;
         }
 
         /// <summary>The saved document of this number (and account, when one is given); none: null.</summary>
         public static Invoice Find(Company company, string kind, string numara, string cariKod)
         {
             object saved;
-            if (numara == null || !company.Documents.TryGetValue(kind + "/" + numara, out saved)
+            if (numara == null || !company.Documents.TryGetValue(Company.DocumentKey(kind, numara), out saved)
                 || (!string.IsNullOrEmpty(cariKod) && cariKod != ((Invoice)saved).CariKod))
                 return null;
             return (Invoice)saved;

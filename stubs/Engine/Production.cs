@@ -86,13 +86,13 @@ namespace NetOpenX.Engine
             ReceteObject recete = new ReceteObject(MAM_KODU);
             if (!Records.Contains(MAM_KODU))
                 Records.Add(MAM_KODU);
-            Company.Documents[Kind + "/" + MAM_KODU] = recete;
+            Company.Documents[Company.DocumentKey(Kind, MAM_KODU)] = recete;
             return recete;
         }
 
         public void hazirlaReceteListe()
         {
-            liste = Records.Select(kod => Kind + "/" + kod).Where(Company.Documents.ContainsKey)
+            liste = Records.Select(kod => Company.DocumentKey(Kind, kod)).Where(Company.Documents.ContainsKey)
                 .Select(anahtar => (ReceteObject)Company.Documents[anahtar]).ToList();
         }
 

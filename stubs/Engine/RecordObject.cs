@@ -136,7 +136,7 @@ namespace NetOpenX.Engine
         /// <summary>Whether a saved document's key is of this object's kind.</summary>
         private bool OfThisKind(string documentKey)
         {
-            return documentKey.StartsWith(Kind + "/", System.StringComparison.Ordinal);
+            return documentKey.StartsWith(Company.DocumentKey(Kind, ""), System.StringComparison.Ordinal);
         }
 
         public void DorlevelLog(string Aciklama)
