@@ -132,11 +132,12 @@ namespace NetOpenX.Engine
         /// <summary>Saves each document not saved yet as a record; with none, says it could not.</summary>
         public bool EvraklariKaydet(TCekSenetEvrakKaydetmeTipi KaydetmeTipi)
         {
-            if (evraklar.Count == kaydedilen)
+            int yeni = evraklar.Count - kaydedilen;
+            if (yeni == 0)
                 return false;
-            foreach (CekSenetObject evrak in evraklar.GetRange(kaydedilen, evraklar.Count - kaydedilen))
+            for (int i = 0; i < yeni; i++)
                 kayitYeni();
-            Write("EvraklariKaydet " + KaydetmeTipi + " " + (evraklar.Count - kaydedilen));
+            Write("EvraklariKaydet " + KaydetmeTipi + " " + yeni);
             kaydedilen = evraklar.Count;
             return true;
         }
